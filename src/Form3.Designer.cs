@@ -443,7 +443,19 @@ namespace raltalor
 		{
 			get { return _TextBox6; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { _TextBox6 = value; }
+			set
+			{
+				KeyPressEventHandler eventHandler = TextBox6_KeyPress;
+				if (_TextBox6 != null)
+				{
+					_TextBox6.KeyPress -= eventHandler;
+				}
+				_TextBox6 = value;
+				if (_TextBox6 != null)
+				{
+					_TextBox6.KeyPress += eventHandler;
+				}
+			}
 		}
 		private System.Windows.Forms.TextBox _TextBox7;
 

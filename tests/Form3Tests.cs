@@ -91,7 +91,7 @@ namespace raltalor
 		{
 			using (Form3 form = Open())
 			{
-				foreach (TextBox box in new[] { form.TextBox1, form.TextBox2 })
+				foreach (TextBox box in new[] { form.TextBox1, form.TextBox2, form.TextBox6 })
 				{
 					foreach (char key in "5-\b")
 					{
