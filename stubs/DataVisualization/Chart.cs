@@ -145,13 +145,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		{
 			HitTestResult result = new HitTestResult();
 			double nearest = double.MaxValue;
+			Rectangle plot = PlotArea();
 			foreach (Series series in Series)
 			{
 				PointF[] pixels = Pixels(series);
 				for (int i = 0; i < pixels.Length; i++)
 				{
 					double distance = Math.Sqrt(Math.Pow(pixels[i].X - x, 2) + Math.Pow(pixels[i].Y - y, 2));
-					if (distance <= series.MarkerSize && distance < nearest && PlotArea().Contains(Point.Round(pixels[i])))
+					if (distance <= series.MarkerSize && distance < nearest && plot.Contains(Point.Round(pixels[i])))
 					{
 						nearest = distance;
 						result.Series = series;
