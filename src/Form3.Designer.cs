@@ -115,7 +115,7 @@ namespace raltalor
             //
             //Chart1
             //
-            this.Chart1.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
+            this.Chart1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             ChartArea1.AxisX.Enabled = AxisEnabled.True;
             ChartArea1.AxisX.Interval = 10;
             ChartArea1.AxisX.Maximum = 160;
