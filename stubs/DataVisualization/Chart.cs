@@ -148,7 +148,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			Rectangle plot = PlotArea();
 			foreach (Series series in Series)
 			{
-				PointF[] pixels = Pixels(series);
+				PointF[] pixels = Pixels(series, plot);
 				for (int i = 0; i < pixels.Length; i++)
 				{
 					double distance = Math.Sqrt(Math.Pow(pixels[i].X - x, 2) + Math.Pow(pixels[i].Y - y, 2));
@@ -168,12 +168,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			return new Rectangle(70, 15, ClientSize.Width - 90, ClientSize.Height - 60);
 		}
 
-		PointF[] Pixels(Series series)
+		PointF[] Pixels(Series series, Rectangle plot)
 		{
 			ChartArea area = ChartAreas.FirstOrDefault(a => a.Name == series.ChartArea);
 			if (area == null)
 				return new PointF[0];
-			Rectangle plot = PlotArea();
 			return series.Points.Select(p => new PointF(area.AxisX.ToPixel(p.XValue, plot.Left, plot.Right), area.AxisY.ToPixel(p.YValues[0], plot.Bottom, plot.Top))).ToArray();
 		}
 
@@ -191,7 +190,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			g.SetClip(plot);
 			foreach (Series series in Series)
 			{
-				PointF[] pixels = Pixels(series);
+				PointF[] pixels = Pixels(series, plot);
 				if (pixels.Length > 1)
 					g.DrawLines(new Pen(Color.RoyalBlue, series.BorderWidth), pixels);
 				float r = series.MarkerSize / 2f;
